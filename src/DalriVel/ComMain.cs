@@ -1,0 +1,85 @@
+using Frms;
+using Newtonsoft.Json;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace Xtranslator.DalriVel
+{
+	public class ComMain
+	{
+		private static Frm悬浮 frm悬浮;
+
+		/// <summary>
+		/// WM_SYSCOMMAND is the Win32 value 0x0112; sending it asks the window to run a system
+		/// command such as a move.
+		/// </summary>
+		public const int WM_SYSCOMMAND = 274;
+
+		/// <summary>
+		/// SC_MOVE is 0xF010; adding HTCAPTION gives 61458 (0xF012), which drags the window as if
+		/// its title bar were held.
+		/// </summary>
+		public const int SC_MOVE = 61456;
+
+		public const int HTCAPTION = 2;
+
+		/// <summary>
+		/// Mouse capture must be released before the move command is sent, or the system move loop
+		/// does not get the drag.
+		/// </summary>
+		[DllImport("user32.dll", EntryPoint = "ReleaseCapture")]
+		public static extern bool ReleaseCapture();
+
+		[DllImport("user32.dll", EntryPoint = "SendMessage")]
+		public static extern bool SendMessage(IntPtr hwnd, int wMsg, int wParam, int lParam);
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void StartSus(string code)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void CloseSus()
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static RichTextBox SetFontColor(RichTextBoxEx textBox)
+		{
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void playMp3(string path)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void UpdateShowV()
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static void updateV()
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void TCapture(IntPtr hwnd)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void getloginUrl()
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static int MatchesCount(string str1, string str2)
+		{
+			return 0;
+		}
+	}
+}
