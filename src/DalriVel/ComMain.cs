@@ -38,11 +38,14 @@ namespace Xtranslator.DalriVel
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void StartSus(string code)
 		{
+			frm悬浮 = new Frm悬浮(code);
+			frm悬浮.Show();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void CloseSus()
 		{
+			frm悬浮?.Close();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -69,6 +72,8 @@ namespace Xtranslator.DalriVel
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void TCapture(IntPtr hwnd)
 		{
+			ReleaseCapture();
+			SendMessage(hwnd, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

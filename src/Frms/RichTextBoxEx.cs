@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Frms
+{
+	public class RichTextBoxEx : RichTextBox
+	{
+	}
+}
