@@ -16,4 +16,10 @@ public class ComMainTests
 		ComMain.CloseSus();
 		Assert.Empty(Application.OpenForms.OfType<Frm悬浮>());
 	}
+
+	[Fact]
+	public void MatchesCountCountsMatchesOfThePattern()
+	{
+		Assert.Equal(3, ComMain.MatchesCount("a.b", "."));
+	}
 }

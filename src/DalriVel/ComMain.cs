@@ -3,6 +3,7 @@ using Newtonsoft.Json;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace Xtranslator.DalriVel
@@ -35,6 +36,9 @@ namespace Xtranslator.DalriVel
 		[DllImport("user32.dll", EntryPoint = "SendMessage")]
 		public static extern bool SendMessage(IntPtr hwnd, int wMsg, int wParam, int lParam);
 
+		[DllImport("winmm.dll")]
+		public static extern int mciSendString(string command, string buffer, int bufferSize, IntPtr hwndCallback);
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void StartSus(string code)
 		{
@@ -51,12 +55,20 @@ namespace Xtranslator.DalriVel
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static RichTextBox SetFontColor(RichTextBoxEx textBox)
 		{
-			return null;
+			ColorDialog colorDialog = new ColorDialog();
+			if (colorDialog.ShowDialog() == DialogResult.OK)
+			{
+				textBox.ForeColor = colorDialog.Color;
+			}
+			return textBox;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void playMp3(string path)
 		{
+			mciSendString("close mp3", null, 0, IntPtr.Zero);
+			mciSendString("open \"" + path + "\" alias mp3", null, 0, IntPtr.Zero);
+			mciSendString("play mp3", null, 0, IntPtr.Zero);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -84,7 +96,7 @@ namespace Xtranslator.DalriVel
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static int MatchesCount(string str1, string str2)
 		{
-			return 0;
+			return Regex.Matches(str1, str2).Count;
 		}
 	}
 }
