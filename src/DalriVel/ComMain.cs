@@ -1,6 +1,10 @@
 using Frms;
 using Newtonsoft.Json;
 using System;
+using System.Configuration;
+using System.Diagnostics;
+using System.Net;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
@@ -11,6 +15,8 @@ namespace Xtranslator.DalriVel
 	public class ComMain
 	{
 		private static Frm悬浮 frm悬浮;
+
+		private static string url;
 
 		/// <summary>
 		/// WM_SYSCOMMAND is the Win32 value 0x0112; sending it asks the window to run a system
@@ -74,11 +80,18 @@ namespace Xtranslator.DalriVel
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void UpdateShowV()
 		{
+			var v = JsonConvert.DeserializeAnonymousType(new WebClient().DownloadString(ConfigurationManager.AppSettings["Server"] + "version.json"), new { version = "", url = "" });
+			if (new Version(v.version) > Assembly.GetExecutingAssembly().GetName().Version && MessageBox.Show("发现新版本 " + v.version + "，是否更新？", "更新", MessageBoxButtons.YesNo) == DialogResult.Yes)
+			{
+				url = v.url;
+				updateV();
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static void updateV()
 		{
+			Process.Start("explorer.exe", url);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -91,6 +104,7 @@ namespace Xtranslator.DalriVel
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void getloginUrl()
 		{
+			Process.Start("explorer.exe", ConfigurationManager.AppSettings["Server"] + "login");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
