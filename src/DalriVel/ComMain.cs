@@ -108,9 +108,9 @@ namespace Xtranslator.DalriVel
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int MatchesCount(string str1, string str2)
+		public static int MatchesCount(string input, string pattern)
 		{
-			return Regex.Matches(str1, str2).Count;
+			return Regex.Matches(input, pattern).Count;
 		}
 	}
 }
